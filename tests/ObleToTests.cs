@@ -1,7 +1,10 @@
 #region Using declarations
 using System;
 using System.Globalization;
+using System.IO;
 using System.Linq;
+using System.Windows.Media;
+using System.Xml.Serialization;
 using NinjaTrader.Gui;
 using NinjaTrader.NinjaScript;
 using NinjaTrader.NinjaScript.DrawingTools;
@@ -99,6 +102,18 @@ namespace ObleTo.Tests
 
 			Assert.Equal(DashStyleHelper.Dash, ((Line)drawn["AsiaMaxLine20261208"]).DashStyle);
 			Assert.Equal(DashStyleHelper.Solid, ((Line)drawn["EuropeOpeningLine20261208"]).DashStyle);
+		}
+
+		[Fact]
+		public void SavedColourIsRestoredAndDrawn()
+		{
+			var serializer = new XmlSerializer(typeof(_ObleTo));
+			var saved = new StringWriter();
+			serializer.Serialize(saved, new _ObleTo { EuropeSessionArea_Colour = Brushes.Lime });
+
+			var restored = (_ObleTo)serializer.Deserialize(new StringReader(saved.ToString()));
+
+			Assert.Equal("Lime", Serialize.BrushToString(((Rectangle)RunWeekday(restored).DrawObjects["EuropeZone20261208"]).AreaBrush));
 		}
 	}
 }
