@@ -30,7 +30,7 @@ namespace ObleTo.Example
 			string settingsPath = args.Length > 1 ? args[1] : null;
 			var serializer = new XmlSerializer(typeof(_ObleTo));
 
-			_ObleTo indicator = new _ObleTo();
+			_ObleTo indicator;
 			if (settingsPath != null && File.Exists(settingsPath))
 			{
 				using (var reader = File.OpenRead(settingsPath))
@@ -45,6 +45,8 @@ namespace ObleTo.Example
 					return 1;
 				}
 			}
+			else
+				indicator = new _ObleTo();
 
 			indicator.BarsPeriod.Value = (int)(bars[1].Time - bars[0].Time).TotalMinutes;
 			foreach (var bar in bars)
