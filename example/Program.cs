@@ -49,6 +49,7 @@ namespace ObleTo.Example
 				indicator = new _ObleTo();
 
 			indicator.BarsPeriod.Value = (int)(bars[1].Time - bars[0].Time).TotalMinutes;
+			indicator.SetState(State.Historical);
 			foreach (var bar in bars)
 				indicator.AddBar(bar.Time, bar.Prices[0], bar.Prices[1], bar.Prices[2], bar.Prices[3]);
 			indicator.SetState(State.Terminated);

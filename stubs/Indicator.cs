@@ -31,6 +31,7 @@ namespace NinjaTrader.NinjaScript
 	public enum State
 	{
 		SetDefaults,
+		Historical,
 		Terminated
 	}
 

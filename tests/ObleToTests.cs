@@ -15,7 +15,7 @@ using Xunit;
 namespace ObleTo.Tests
 {
 	/// <summary>
-	/// Runs _ObleTo through the platform stand-in as the platform would: defaults, bars, termination.
+	/// Runs _ObleTo through the platform stand-in as the platform would: defaults, the historical state, bars, termination.
 	/// </summary>
 	public class ObleToTests
 	{
@@ -24,6 +24,7 @@ namespace ObleTo.Tests
 		private static _ObleTo Run(_ObleTo indicator, params DateTime[] times)
 		{
 			indicator.BarsPeriod.Value = 30;
+			indicator.SetState(State.Historical);
 			foreach (DateTime time in times)
 			{
 				double open = 100, high = 101, low = 99, close = 100;
@@ -87,6 +88,15 @@ namespace ObleTo.Tests
 			Assert.Equal("CashCloseLine20261211 Line 2026-12-11 21:00 100 2026-12-14 20:30 100 White Dash 2", drawn["CashCloseLine20261211"].ToString());
 			Assert.Equal("EuropeOpeningLine20261211 Line 2026-12-14 09:30 100 2026-12-14 15:00 100 OrangeRed Dash 2", drawn["EuropeOpeningLine20261211"].ToString());
 			Assert.Equal("AmericanOpeningLine20261211 Line 2026-12-14 15:30 100 2026-12-14 20:30 100 Lime Dash 2", drawn["AmericanOpeningLine20261211"].ToString());
+		}
+
+		[Fact]
+		public void BoxesGoBehindThePriceBarsBeforeTheFirstBar()
+		{
+			var indicator = new _ObleTo();
+			indicator.SetState(State.Historical);
+
+			Assert.Equal(-1, indicator.ZOrder);
 		}
 
 		[Fact]

@@ -73,7 +73,7 @@ namespace NinjaTrader.NinjaScript.Indicators
 		
         protected override void OnStateChange()
         {
-			if (State == State.Terminated)
+			if (State == State.Historical)
                 SetZOrder(-1);	
 			
             if (State == State.SetDefaults)
