@@ -61,14 +61,14 @@ namespace NinjaTrader.NinjaScript.Indicators
 		/// on a Friday, pushing the next sessions from Saturday to Monday, and 0 otherwise.
 		/// </summary>
 		private int 
-			Corr1;
+			WeekendShiftDays;
 		/// <summary>
 		/// Day key (yyyyMMdd) of the current Asia session, appended to every drawing tag so each
 		/// day keeps its own objects. While it is empty, no session has been seen yet and
 		/// OnBarUpdate draws nothing.
 		/// </summary>
 		private string 
-			vDate = "";
+			DayKey = "";
 		
 		
         protected override void OnStateChange()
@@ -138,9 +138,9 @@ namespace NinjaTrader.NinjaScript.Indicators
 		/// Maps the integer style setting to a line style: 1 gives Dash, and any other value gives
 		/// Solid.
 		/// </summary>
-		private DashStyleHelper StyleLine (int cvalue)
+		private DashStyleHelper StyleLine (int dashStyle)
 		{
-			return (cvalue == 1 ? DashStyleHelper.Dash : DashStyleHelper.Solid);
+			return (dashStyle == 1 ? DashStyleHelper.Dash : DashStyleHelper.Solid);
 		}
 
 		/// <summary>
@@ -159,7 +159,7 @@ namespace NinjaTrader.NinjaScript.Indicators
 			EuropeSessionFirstHourMin = 9999999;
 			AmericaSessionFirstHourMax = 0;
 			AmericaSessionFirstHourMin = 9999999;
-			Corr1 = 0;
+			WeekendShiftDays = 0;
 		}
 		
 		/// <summary>
@@ -179,9 +179,9 @@ namespace NinjaTrader.NinjaScript.Indicators
 			
 			// For a Friday 20:30 start, Europe moves to Mon 09:00 and America to Mon 15:00. Only
 			// the next two lines are affected, whatever the indentation suggests.
-			if (AsiaSessionTime.DayOfWeek == DayOfWeek.Friday) { Corr1 = 2; }
-				AmericanSessionTime = AmericanSessionTime.AddDays(Corr1);
-				EuropeSessionTime = EuropeSessionTime.AddDays(Corr1);
+			if (AsiaSessionTime.DayOfWeek == DayOfWeek.Friday) { WeekendShiftDays = 2; }
+				AmericanSessionTime = AmericanSessionTime.AddDays(WeekendShiftDays);
+				EuropeSessionTime = EuropeSessionTime.AddDays(WeekendShiftDays);
 			
 			// Begin times are one bar period after the session time because bars are stamped at
 			// their close. With 5-minute bars, Europe's first bar is stamped 09:05.
@@ -192,7 +192,7 @@ namespace NinjaTrader.NinjaScript.Indicators
 			AmericanSessionBeginTime = AmericanSessionTime.AddMinutes(BarsPeriod.Value);
 			// The American session ends at the next Asia start, including the weekend shift, which
 			// is also the end of the previous-close line.
-			AmericanSessionEndTime = AsiaSessionTime.AddDays(1 + Corr1);
+			AmericanSessionEndTime = AsiaSessionTime.AddDays(1 + WeekendShiftDays);
 			AmericanSessionFirstHourEndTime = AmericanSessionTime.AddHours(1);
 			
 			AsiaSessionBeginTime = AsiaSessionTime.AddMinutes(BarsPeriod.Value);
@@ -205,11 +205,11 @@ namespace NinjaTrader.NinjaScript.Indicators
 			// that do not land on it, the boundaries are never refreshed.
 			if (Time[0].TimeOfDay == AsiaSessionTime.TimeOfDay)
 			{
-				vDate = Time[0].Date.ToString("yyyyMMdd");
+				DayKey = Time[0].Date.ToString("yyyyMMdd");
 				UpdateTime();
 			}
 				
-				if (vDate != "")
+				if (DayKey != "")
 				{	
 				// Asia Session										
 				if (Time[0] >= AsiaSessionBeginTime && Time[0] < EuropeSessionBeginTime)
@@ -218,7 +218,7 @@ namespace NinjaTrader.NinjaScript.Indicators
 					// across to the American session end as the previous close.
 					if (Time[0] == AsiaSessionBeginTime)
 					Draw.Line(this,
-						 ("CashCloseLine"+vDate),false,
+						 ("CashCloseLine"+DayKey),false,
 						 AsiaSessionBeginTime,Close[1], 
 						 AmericanSessionEndTime,Close[1], 
 						 PreviousCashSessionClosingPrice_Colour, 
@@ -240,27 +240,27 @@ namespace NinjaTrader.NinjaScript.Indicators
 					if (Time[0] == EuropeSessionBeginTime)
 					{	
 						Draw.Rectangle (this, 
-							("AsiaZone"+vDate),false, AsiaSessionBeginTime
+							("AsiaZone"+DayKey),false, AsiaSessionBeginTime
 							,AsiaSessionMax,AsiaSessionEndTime,
 							AsiaSessionMin, Brushes.Transparent, 
 							AsiaSessionArea_Colour,
 							AsiaSessionArea_Opacity);
 
-						Draw.Line (this, ("AsiaMaxLine"+vDate),false, 
+						Draw.Line (this, ("AsiaMaxLine"+DayKey),false, 
 							AsiaSessionBeginTime,AsiaSessionMax, 
 							EuropeSessionEndTime,AsiaSessionMax, 
 							AsiaSessionMax_Colour, 
 							StyleLine(AsiaSessionMax_DashStyle), 
 							AsiaSessionMax_Width);
 						
-						Draw.Line (this, ("AsiaMinLine"+vDate),false, 
+						Draw.Line (this, ("AsiaMinLine"+DayKey),false, 
 							AsiaSessionBeginTime, AsiaSessionMin,
 							EuropeSessionEndTime, AsiaSessionMin, 
 							AsiaSessionMin_Colour, 
 							StyleLine(AsiaSessionMin_DashStyle), 
 							AsiaSessionMin_Width);
 						
-						Draw.Line (this, ("EuropeOpeningLine"+vDate),false, 
+						Draw.Line (this, ("EuropeOpeningLine"+DayKey),false, 
 							EuropeSessionBeginTime, Open[0],
 							EuropeSessionEndTime, Open[0], 
 							EuropeOpeningPrice_Colour, 
@@ -288,7 +288,7 @@ namespace NinjaTrader.NinjaScript.Indicators
 					if (Time[0] == EuropeSessionFirstHourEndTime)
 					{	
 						Draw.Rectangle (this, 
-							("EuropeFirstHourZone"+vDate),false, EuropeSessionBeginTime, 
+							("EuropeFirstHourZone"+DayKey),false, EuropeSessionBeginTime, 
 							EuropeSessionFirstHourMax,EuropeSessionFirstHourEndTime,
 							EuropeSessionFirstHourMin, Brushes.Transparent, 
 							EuropeSessionArea_Colour,
@@ -298,7 +298,7 @@ namespace NinjaTrader.NinjaScript.Indicators
 						// Redrawn on every Europe bar under the same tag, so the box grows with
 						// the running high and low.
 						Draw.Rectangle (this, 
-							("EuropeZone"+vDate),false, EuropeSessionBeginTime,
+							("EuropeZone"+DayKey),false, EuropeSessionBeginTime,
 							EuropeSessionMax,
 							EuropeSessionEndTime,EuropeSessionMin,
 							Brushes.Transparent, 
@@ -315,21 +315,21 @@ namespace NinjaTrader.NinjaScript.Indicators
 					if (Time[0] == AmericanSessionBeginTime)
 					{	
 						
-						Draw.Line (this, ("EuropeMaxLine"+vDate),
+						Draw.Line (this, ("EuropeMaxLine"+DayKey),
 							false, EuropeSessionBeginTime,  EuropeSessionMax, 
 							AmericanSessionEndTime, EuropeSessionMax, 
 							EuropeSessionMax_Colour, 
 							StyleLine(EuropeSessionMax_DashStyle), 
 							EuropeSessionMax_Width);
 						
-						Draw.Line (this, ("EuropeMinLine"+vDate),false, 
+						Draw.Line (this, ("EuropeMinLine"+DayKey),false, 
 							EuropeSessionBeginTime, EuropeSessionMin, 
 							AmericanSessionEndTime, EuropeSessionMin, 
 							EuropeSessionMin_Colour, 
 							StyleLine(EuropeSessionMin_DashStyle), 
 							EuropeSessionMin_Width);
 						
-						Draw.Line (this, ("AmericanOpeningLine"+vDate),false, 
+						Draw.Line (this, ("AmericanOpeningLine"+DayKey),false, 
 							AmericanSessionBeginTime, Open[0], 
 							AmericanSessionEndTime, Open[0], 
 							AmericanOpeningPrice_Colour, 
@@ -355,7 +355,7 @@ namespace NinjaTrader.NinjaScript.Indicators
 						if (Time[0] == AmericanSessionFirstHourEndTime)
 						{	
 							Draw.Rectangle (this, 
-								("AmericaFirstHourZone"+vDate),false, AmericanSessionBeginTime, 
+								("AmericaFirstHourZone"+DayKey),false, AmericanSessionBeginTime, 
 								AmericaSessionFirstHourMax,AmericanSessionFirstHourEndTime,
 								AmericaSessionFirstHourMin, Brushes.Transparent, 
 								AmericanSessionArea_Colour,
@@ -365,7 +365,7 @@ namespace NinjaTrader.NinjaScript.Indicators
 							// Redrawn on every bar under the same tag, so the box follows the
 							// running range.
 							Draw.Rectangle (this, 
-								("AmericanZone"+vDate),false, AmericanSessionBeginTime,
+								("AmericanZone"+DayKey),false, AmericanSessionBeginTime,
 								AmericaSessionMax,
 								AmericanSessionEndTime,AmericaSessionMin,
 								Brushes.Transparent, 
