@@ -30,11 +30,4 @@ namespace System.Windows.Media
 			White		= new Brush(Color.White),
 			Transparent	= new Brush(Color.Transparent);
 	}
-
-	/// <summary>
-	/// Named by a using alias only.
-	/// </summary>
-	public static class Colors
-	{
-	}
 }

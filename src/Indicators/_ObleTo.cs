@@ -10,7 +10,6 @@ using NinjaTrader.Gui.Chart;
 using NinjaTrader.Gui.Tools;
 using NinjaTrader.NinjaScript;
 using NinjaTrader.NinjaScript.DrawingTools;
-using mscolor = System.Windows.Media.Colors;
 using System.Windows.Media;
 #endregion
 
